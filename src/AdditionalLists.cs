@@ -40,14 +40,14 @@ namespace ZalleDor
 				{
 					foreach (string s in FileFunctions.ReadAsciiFile(pathname, true))
 					{
-						VariablesWatchListRecords z = new VariablesWatchListRecords();
+						VariablesWatchListRecords record = new VariablesWatchListRecords();
 						List<string> parsedData = StringFunctions.ParseCommaDelimitedData(s);
 						// Each line needs at least two comma-separated fields; a shorter line
 						// throws, is reported in the message box, and stops loading the remaining
 						// lines.
-						z.Call = parsedData[0];
-						z.Description = parsedData[1];
-						WatchListRecords.WatchlistRecords.Add(z);
+						record.Call = parsedData[0];
+						record.Description = parsedData[1];
+						WatchListRecords.WatchlistRecords.Add(record);
 					}
 				}
 			}
@@ -62,8 +62,8 @@ namespace ZalleDor
 		{
 			// The match is exact and case-sensitive; the first matching entry wins when a call
 			// appears twice.
-			VariablesWatchListRecords watchlist = WatchListRecords.WatchlistRecords.Find(x => x.Call == Callsign);
-			if (watchlist != null) return watchlist.Description;
+			VariablesWatchListRecords record = WatchListRecords.WatchlistRecords.Find(x => x.Call == Callsign);
+			if (record != null) return record.Description;
 			return "";
 		}
 
